@@ -32,13 +32,13 @@ public class GuiMenuButton : UnityEngine.MonoBehaviour
         if (!this.terug)
         {
             // Integer division: at 1000x800 this is x 400, y 80, 250 by 80.
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float) (width / 2 - width / 10), (float) (height / 10), (float) (width / 4), (float) (height / 10)), "Run Benchmark", this.btnTexture))
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect(width / 2 - width / 10, height / 10, width / 4, height / 10), "Run Benchmark", this.btnTexture))
             {
                 UnityEngine.Application.LoadLevel("benchScene");
                 // The next OnGUI hides both buttons and shows the waiting box instead.
                 this.terug = true;
             }
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float) (width / 2 - width / 10), (float) (height / 4), (float) (width / 4), (float) (height / 10)), "Play the game", this.btnTexture))
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect(width / 2 - width / 10, height / 4, width / 4, height / 10), "Play the game", this.btnTexture))
             {
                 UnityEngine.Application.OpenURL("https://play.google.com/store/apps/details?id=com.norvatia.trafficracing");
             }
@@ -46,7 +46,7 @@ public class GuiMenuButton : UnityEngine.MonoBehaviour
         // loading is always true, so the box takes the run button's place whenever terug is set.
         if (this.terug == loading)
         {
-            UnityEngine.GUI.Box(new UnityEngine.Rect((float) (width / 2 - width / 10), (float) (height / 10), (float) (width / 4), (float) (height / 10)), "Please wait...", this.btnTexture);
+            UnityEngine.GUI.Box(new UnityEngine.Rect(width / 2 - width / 10, height / 10, width / 4, height / 10), "Please wait...", this.btnTexture);
         }
     }
 
