@@ -24,7 +24,6 @@ public class GuiMenuButton : UnityEngine.MonoBehaviour
 
     public virtual void OnGUI()
     {
-        bool loading = true;
         int width = UnityEngine.Screen.width;
         int height = UnityEngine.Screen.height;
         // Font scales with width: 1920 px gives size 64.
@@ -43,8 +42,8 @@ public class GuiMenuButton : UnityEngine.MonoBehaviour
                 UnityEngine.Application.OpenURL("https://play.google.com/store/apps/details?id=com.norvatia.trafficracing");
             }
         }
-        // loading is always true, so the box takes the run button's place whenever terug is set.
-        if (this.terug == loading)
+        // The box takes the run button's place once terug is set.
+        if (this.terug)
         {
             UnityEngine.GUI.Box(new UnityEngine.Rect(width / 2 - width / 10, height / 10, width / 4, height / 10), "Please wait...", this.btnTexture);
         }
