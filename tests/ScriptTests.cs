@@ -17,7 +17,9 @@ public class ScriptTests
     [Fact]
     public void MenuScalesToTheScreen()
     {
-        Assert.Contains("Rect { x = 768, y = 108, width = 480, height = 108 } font 64 Run Benchmark", Run("1920x1080", "-"));
+        string output = Run("1920x1080", "-");
+        Assert.Contains("Rect { x = 768, y = 108, width = 480, height = 108 } font 64 Run Benchmark", output);
+        Assert.Contains("Rect { x = 768, y = 270, width = 480, height = 108 } font 64 Play the game", output);
     }
 
     [Fact]
